@@ -14,6 +14,22 @@ public class FormTests
     }
 
     [Fact]
+    public void StartOpensMainWindow()
+    {
+        Form opened = null;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (sender, e) =>
+        {
+            timer.Stop();
+            opened = Application.OpenForms.OfType<Main>().Single();
+            opened.Close();
+        };
+        timer.Start();
+        typeof(Main).Assembly.EntryPoint.Invoke(null, null);
+        Assert.Equal("Составление разветвляющихся алгоритмов", opened.Text);
+    }
+
+    [Fact]
     public void ExitAsksBeforeClosing()
     {
         var main = new Main();
